@@ -26,9 +26,10 @@ namespace QuasaLix.Interface.Common.Entry
         public DataId WithId(object id) => new DataId(id, Type);
 
         /// <summary>
-        /// Falls back to the type name when Id is null, so hashes stay stable for id-less values.
+        /// Falls back to the type name when Id is null, and to zero when Type is null too, so hashes
+        /// stay stable for id-less values.
         /// </summary>
-        public override int GetHashCode() => (Id?.ToString() ?? Type).GetHashCode();
+        public override int GetHashCode() => (Id?.ToString() ?? Type)?.GetHashCode() ?? 0;
 
         public override bool Equals(object obj)
         {

@@ -1,0 +1,9 @@
+namespace QuasaLix.Interface.Common.Plugin
+{
+    /// <summary>
+    /// States attached to an entry.
+    /// </summary>
+    public interface IPluginStates
+    {
+    }
+}

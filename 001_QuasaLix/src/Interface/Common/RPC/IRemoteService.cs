@@ -1,0 +1,9 @@
+namespace QuasaLix.Interface.Common.RPC
+{
+    /// <summary>
+    /// Marks a remote service that IServerRemoteService.GetService can hand out.
+    /// </summary>
+    public interface IRemoteService
+    {
+    }
+}
