@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 
 namespace QuasaLix.Core.Frameworks.Client.Interface
@@ -9,15 +10,23 @@ namespace QuasaLix.Core.Frameworks.Client.Interface
         {
             var tcs = new TaskCompletionSource<TResult>();
             // The handler is attached before navigation so a page finishing at once is still seen;
-            // the result is set only after the page has been popped.
-            viewModel.OnFinished += async (s, e) =>
+            // it detaches itself, and the result is set only after the page has been popped.
+            EventHandler<TResult> onFinished = null;
+            onFinished = async (s, e) =>
             {
-                await ui.NavigateBack();
-                // SetResult throws if the page raises OnFinished a second time, since the task can
-                // complete only once.
-                tcs.SetResult(e);
+                viewModel.OnFinished -= onFinished;
+                try
+                {
+                    await ui.NavigateBack();
+                    tcs.TrySetResult(e);
+                }
+                catch (Exception ex)
+                {
+                    tcs.TrySetException(ex);
+                }
             };
-            ui.NavigateTo(route, viewModel);
+            viewModel.OnFinished += onFinished;
+            ui.NavigateTo(route, viewModel).ContinueWith(t => tcs.TrySetException(t.Exception.InnerExceptions), TaskContinuationOptions.OnlyOnFaulted);
             return tcs.Task;
         }
 

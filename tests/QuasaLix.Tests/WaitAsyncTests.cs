@@ -26,7 +26,13 @@ namespace QuasaLix.Tests
                 return Task.CompletedTask;
             }
 
-            public Task NavigateBack() => Back.Task;
+            public int Backs { get; private set; }
+
+            public Task NavigateBack()
+            {
+                Backs++;
+                return Back.Task;
+            }
 
             public Task<bool> Confirm(string title, string message, string ok = "Yes", string cancel = "No") => throw new NotSupportedException();
 
@@ -58,6 +64,24 @@ namespace QuasaLix.Tests
 
             ui.Back.SetResult(true);
             Assert.Equal("dev-7", await result);
+        }
+
+        [Fact]
+        public async Task AwaitingTheSamePageAgainGoesBackOnlyOnce()
+        {
+            var ui = new RecordingUIManager();
+            ui.Back.SetResult(true);
+            var page = new Page<string>();
+
+            var first = ui.WaitAsync<Page<string>, string>("~/pick", page);
+            page.Finish("dev-7");
+            Assert.Equal("dev-7", await first);
+            Assert.False(page.IsAwaited);
+
+            var second = ui.WaitAsync<Page<string>, string>("~/pick", page);
+            page.Finish("dev-8");
+            Assert.Equal("dev-8", await second);
+            Assert.Equal(2, ui.Backs);
         }
 
         [Fact]
