@@ -13,6 +13,6 @@ namespace QuasaLix.Interface.Common.Message
         Call = 0b_0010,
         SMS = 0b_0100,
         Email = 0b_1000,
-        All = unchecked((int)0xFFFFFF),
+        All = 0xFFFFFF,
     }
 }
