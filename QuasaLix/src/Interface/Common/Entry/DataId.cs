@@ -34,10 +34,8 @@ namespace QuasaLix.Interface.Common.Entry
         public override bool Equals(object obj)
         {
             // Anything that is not a DataId goes to the base struct comparison.
-            if (!(obj is DataId))
+            if (!(obj is DataId other))
                 return base.Equals(obj);
-
-            var other = (DataId)obj;
 
             // Reference check first; boxed ids then compare by value, so two boxes of the same
             // Guid match.
