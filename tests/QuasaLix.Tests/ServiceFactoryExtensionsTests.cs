@@ -39,6 +39,7 @@ namespace QuasaLix.Tests
             Assert.Equal("text", factory.GetInstance<string>());
             Assert.Equal(42, factory.GetInstance<int>(typeof(IComparable)));
             Assert.Equal(new[] { "a", "b" }, factory.GetInstances<string>());
+            Assert.Same(scope, factory.GetScopedServiceContainer());
         }
 
         [Fact]
